@@ -11,7 +11,8 @@ namespace BioInf_Skripta
         {
             StreamReader sr = new StreamReader("ulaz.txt");
 
-            string text= sr.ReadLine();
+            string text= sr.ReadLine() ?? "";
+            sr.Close();
             List<Suffix> s_array = new List<Suffix>();
             for (int i = 0; i < text.Length; i++)
             {
